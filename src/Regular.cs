@@ -113,7 +113,7 @@ public static partial class Regular
     /// 匹配非负数
     /// </summary>
     [SuppressMessage("", "RE0001")]
-    [GeneratedRegex("^([1-9]\\d*\\.\\d*|0SE0\\.\\d*|[1-9]\\d*|0SE0)SE$")]
+    [GeneratedRegex("^([1-9]\\d*\\.\\d*|0\\.\\d*|[1-9]\\d*|0)$")]
     public static partial Regex notNegativeDecimal();
 
     /// <summary>
