@@ -61,7 +61,7 @@ public static partial class Regular
     /// <summary>
     /// 匹配整数
     /// </summary>
-    [GeneratedRegex("^[-,+]?[0-9]*$")]
+    [GeneratedRegex("^[-,+]?[0-9]+$")]
     public static partial Regex integer();
 
     /// <summary>
@@ -92,14 +92,14 @@ public static partial class Regular
     /// 匹配小数
     /// </summary>
     [SuppressMessage("", "RE0001")]
-    [GeneratedRegex("^[-,+]?(0?\\.\\d*|[1-9]\\d*\\.\\d*|[1-9]\\d*|0)|[-,+]?(0?SE0\\.\\d*|[1-9]\\d*\\.\\d*|[1-9]\\d*|0)SE$")]
+    [GeneratedRegex("^[-,+]?(0?\\.\\d*|[1-9]\\d*\\.\\d*|[1-9]\\d*|0)$")]
     public static partial Regex number();
 
     /// <summary>
     /// 匹配正小数
     /// </summary>
     [SuppressMessage("", "RE0001")]
-    [GeneratedRegex("^(0?\\.\\d*|[1-9]\\d*\\.\\d*|[1-9]\\d*|0)|(0?SE0\\.\\d*|[1-9]\\d*\\.\\d*|[1-9]\\d*|0)SE$")]
+    [GeneratedRegex("^(0?\\.\\d*|[1-9]\\d*\\.\\d*|[1-9]\\d*|0)$")]
     public static partial Regex positiveDecimal();
 
     /// <summary>
@@ -133,7 +133,7 @@ public static partial class Regular
     /// https://www.zhihu.com/question/24859309
     /// </remarks>
     [SuppressMessage("", "RE0001")]
-    [GeneratedRegex("^(62\\d{14,17})|(60\\d{14})|(5\\d{15,18})|(4\\d{15,18})|(3\\d{15,18})$")]
+    [GeneratedRegex("^((62\\d{14,17})|(60\\d{14})|(5\\d{15,18})|(4\\d{15,18})|(3\\d{15,18}))$")]
     public static partial Regex bankCard();
 
     /// <summary>
@@ -176,7 +176,7 @@ public static partial class Regular
     /// <para>最后以 . 结尾 且 只有数字、 _ - 和字母一到五的 字符串</para>
     /// </summary>
     [SuppressMessage("", "RE0001")]
-    [GeneratedRegex("^([\\da-z]([-_\\.]?[\\da-z]+)*)+@([\\da-z]([-_]?[\\da-z]+)*\\.)+([\\da-z]([-_]?[\\da-z]+)*\\.)*[a-z]{1,5}$")]
+    [GeneratedRegex("^[\\da-zA-Z]+([-_\\.][\\da-zA-Z]+)*@([\\da-zA-Z]+([-_][\\da-zA-Z]+)*\\.)+([\\da-zA-Z]+([-_][\\da-zA-Z]+)*\\.)*[a-zA-Z]{1,5}$")]
     public static partial Regex email();
 
     /// <summary>
@@ -196,21 +196,21 @@ public static partial class Regular
     /// 匹配 IpV4 地址
     /// </summary>
     [SuppressMessage("", "RE0001")]
-    [GeneratedRegex("((2[0-4]\\d|25[0-5]|[01]?\\d\\d?)\\.){3}(2[0-4]\\d|25[0-5]|[01]?\\d\\d?)")]
+    [GeneratedRegex("^((2[0-4]\\d|25[0-5]|[01]?\\d\\d?)\\.){3}(2[0-4]\\d|25[0-5]|[01]?\\d\\d?)$")]
     public static partial Regex ipv4();
 
     /// <summary>
     /// 匹配IpV6地址
     /// </summary>
     [SuppressMessage("", "RE0001")]
-    [GeneratedRegex("(([\\da-fA-F]{1,4}:){7}[\\da-fA-F]{1,4})|(([\\da-fA-F]{1,4}:)([\\da-fA-F]{1,4}:){0,5}:([\\da-fA-F]{1,4}:)([\\da-fA-F]{1,4}:){0,5}[\\da-fA-F]{1,4})")]
+    [GeneratedRegex("^((([\\da-fA-F]{1,4}:){7}[\\da-fA-F]{1,4})|(([\\da-fA-F]{1,4}:)([\\da-fA-F]{1,4}:){0,5}:([\\da-fA-F]{1,4}:)([\\da-fA-F]{1,4}:){0,5}[\\da-fA-F]{1,4}))$")]
     public static partial Regex ipv6();
 
     /// <summary>
     /// 匹配电子邮箱，同 email 方法
     /// </summary>
     [SuppressMessage("", "RE0001")]
-    [GeneratedRegex("^([\\da-z\\.-]+)@([\\da-z\\.-]+)\\.([a-z\\.]{2,6})$")]
+    [GeneratedRegex("^([\\da-zA-Z\\.-]+)@([\\da-zA-Z\\.-]+)\\.([a-zA-Z\\.]{2,6})$")]
     public static partial Regex mailAddress();
 
     /// <summary>
